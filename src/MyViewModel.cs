@@ -28,7 +28,7 @@ namespace WpfApplication16
     {
         public string Name { set; get; }
         public ObservableCollection<Level2Item> l2Items { set; get; }
-        System.Random rnd = new System.Random();
+        static System.Random rnd = new System.Random();
 
         public Level1Item()
         {
@@ -43,11 +43,11 @@ namespace WpfApplication16
     {
         public string Name { set; get; }
         public ObservableCollection<Level3Item> l3Items { set; get; }
+        static System.Random rnd = new System.Random();
 
         public Level2Item()
         {
             l3Items = new ObservableCollection<Level3Item>();
-            System.Random rnd = new System.Random();
             Name = string.Format("Item2_{0}", rnd.Next());
             for (int i = 0; i < 10; i++)
                 l3Items.Add(new Level3Item());
@@ -57,10 +57,10 @@ namespace WpfApplication16
     public class Level3Item
     {
         public string Name { set; get; }
+        static System.Random rnd = new System.Random();
 
         public Level3Item()
         {
-            System.Random rnd = new System.Random();
             Name = string.Format("Item3_{0}", rnd.Next());
         }
     }
